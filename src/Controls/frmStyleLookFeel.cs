@@ -1,0 +1,36 @@
+using System;
+using System.Windows.Forms;
+
+using DevExpress.LookAndFeel;
+using DevExpress.Skins;
+using DevExpress.UserSkins;
+using DevExpress.Utils.Gesture;
+using DevExpress.XtraBars.Helpers;
+
+using BrataTia.ApplicationHelpers;
+using BrataTia.Forms;
+using BrataTia.Properties;
+
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+
+namespace BrataTia.Controls
+{
+    public partial class frmStyleLookFeel : DevExpress.XtraEditors.XtraForm
+    {
+        public DefaultLookAndFeel StyleLookAndFeel { get; set; }
+
+        public frmStyleLookFeel(DefaultLookAndFeel myStyle)
+        {
+            StyleLookAndFeel = myStyle;
+            InitializeComponent();
+        }
+
+        private void frmStyleLookFeel_Load(object sender, EventArgs e)
+        {
+            // The gallery is filled on Load, after InitializeComponent has created gcControl. Its
+            // entries come from the skins registered with DevExpress.
+            SkinHelper.InitSkinGallery(gcControl, true);
+        }
+    }
+}
