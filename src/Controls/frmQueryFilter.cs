@@ -3,14 +3,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using DevExpress.Data.Filtering.Helpers;
-using DevExpress.Utils.Menu;
-using DevExpress.XtraBars.Docking2010.Views;
-using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid;
 
 namespace BrataTia.Controls
 {

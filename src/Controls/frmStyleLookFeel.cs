@@ -2,13 +2,8 @@ using System;
 using System.Windows.Forms;
 
 using DevExpress.LookAndFeel;
-using DevExpress.Skins;
-using DevExpress.UserSkins;
-using DevExpress.Utils.Gesture;
 using DevExpress.XtraBars.Helpers;
 
-using BrataTia.ApplicationHelpers;
-using BrataTia.Forms;
 using BrataTia.Properties;
 
 using DevExpress.XtraBars.Ribbon;
