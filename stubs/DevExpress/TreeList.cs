@@ -83,6 +83,8 @@ namespace DevExpress.XtraTreeList
         private readonly List<TreeListNode> shown = new List<TreeListNode>();
         private readonly Dictionary<TreeListColumn, string> filters = new Dictionary<TreeListColumn, string>();
         private bool initializing, syncing;
+        private TreeListColumn dragged;
+        private int draggedWidth;
 
         public TreeList()
         {
@@ -90,7 +92,6 @@ namespace DevExpress.XtraTreeList
             OptionsView = new TreeListOptionsView(this);
             AllowUserToAddRows = false;
             AllowUserToDeleteRows = false;
-            AllowUserToOrderColumns = true;
             RowHeadersVisible = false;
         }
 
@@ -189,8 +190,8 @@ namespace DevExpress.XtraTreeList
             MiniExcel.SaveAs(filePath, rows, sheetName: options.SheetName, overwriteFile: true);
         }
 
-        /// <summary>Moves a column to a place among the shown ones (after initialisation the others
-        /// shift), or hides it for a negative index.</summary>
+        /// <summary>Moves a column to a place among the shown ones (the others shift), or hides it
+        /// for a negative index.</summary>
         internal void MoveColumn(TreeListColumn column, int index)
         {
             var order = VisibleColumns();
@@ -342,11 +343,24 @@ namespace DevExpress.XtraTreeList
             else RefreshTree();
         }
 
-        protected override void OnColumnDisplayIndexChanged(DataGridViewColumnEventArgs e)
+        /// <summary>A header pressed and let go over another header (its width unchanged, so not
+        /// a resize) moves its column to that place.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
         {
-            base.OnColumnDisplayIndexChanged(e);
-            if (syncing) return;
-            foreach (DataGridViewColumn column in base.Columns) ((TreeListColumn)column.Tag).visibleIndex = column.DisplayIndex;
+            base.OnMouseDown(e);
+            var hit = HitTest(e.X, e.Y);
+            dragged = hit.Type == DataGridViewHitTestType.ColumnHeader ? (TreeListColumn)base.Columns[hit.ColumnIndex].Tag : null;
+            draggedWidth = dragged?.Width ?? 0;
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            var hit = HitTest(e.X, e.Y);
+            var target = hit.Type == DataGridViewHitTestType.ColumnHeader ? (TreeListColumn)base.Columns[hit.ColumnIndex].Tag : null;
+            if (dragged != null && target != null && target != dragged && dragged.Width == draggedWidth)
+                MoveColumn(dragged, target.VisibleIndex);
+            dragged = null;
         }
 
         protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)

@@ -92,18 +92,15 @@ namespace BrataTia.Tests
         public void Layout_ChangedByTheUserIsSavedOnCloseAndRestoredOnTheNextOpen()
         {
             var grid = (DataGridView)Open();
-            var designed = Ui.Headers(grid);
-            Assert.Equal("Level", designed[0]);
-            var column = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Description");
-            column.DisplayIndex = 0;
-            column.Width = 222;
-            var arranged = Ui.Headers(grid);
-            Assert.NotEqual(designed, arranged);
+            Assert.Equal("Level", Ui.Headers(grid)[0]);
+            Ui.Mouse(grid, "OnMouseDown", -1, "Description");
+            Ui.Mouse(grid, "OnMouseUp", -1, "Level");
+            grid.Columns[0].Width = 222;
             form.Close();
 
             grid = Open();
-            Assert.Equal(arranged, Ui.Headers(grid));
-            Assert.Equal(222, grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Description").Width);
+            Assert.Equal(new[] { "Description", "Level" }, Ui.Headers(grid).Take(2));
+            Assert.Equal(222, grid.Columns[0].Width);
         }
 
         [Theory]

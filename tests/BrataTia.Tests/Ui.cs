@@ -42,11 +42,16 @@ namespace BrataTia.Tests
         /// <summary>Presses, lets go and clicks the mouse on a cell (row -1: the header).</summary>
         public static void Click(DataGridView grid, int row, string header)
         {
+            foreach (var handler in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" }) Mouse(grid, handler, row, header);
+        }
+
+        /// <summary>Raises one mouse event (OnMouseDown, OnMouseUp...) on the middle of a cell.</summary>
+        public static void Mouse(DataGridView grid, string handler, int row, string header)
+        {
             var column = grid.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == header).Index;
             var bounds = grid.GetCellDisplayRectangle(column, row, false);
             var args = new MouseEventArgs(MouseButtons.Left, 1, bounds.X + bounds.Width / 2, bounds.Y + bounds.Height / 2, 0);
-            foreach (var handler in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
-                typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { args });
+            typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { args });
         }
 
         /// <summary>Runs the action; a save dialog it opens gets saveAs as its file name and Save
