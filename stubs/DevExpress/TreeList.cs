@@ -78,7 +78,6 @@ namespace DevExpress.XtraTreeList
     {
         private const string RulePrefix = "FormatRule";
         private object dataSource;
-        private DataTable table;
         private readonly List<TreeListNode> allNodes = new List<TreeListNode>();
         private readonly List<TreeListNode> shown = new List<TreeListNode>();
         private readonly Dictionary<TreeListColumn, string> filters = new Dictionary<TreeListColumn, string>();
@@ -198,14 +197,15 @@ namespace DevExpress.XtraTreeList
             order.Remove(column);
             if (index >= 0) order.Insert(Math.Min(index, order.Count), column);
             column.visible = index >= 0;
-            column.visibleIndex = -1;
-            for (var i = 0; i < order.Count; i++) order[i].visibleIndex = i;
+            Renumber(order);
             RefreshTree();
         }
 
-        private void NormalizeColumns()
+        private void NormalizeColumns() { Renumber(VisibleColumns()); }
+
+        /// <summary>Numbers the given shown columns 0, 1, ... and the others -1.</summary>
+        private void Renumber(List<TreeListColumn> order)
         {
-            var order = VisibleColumns();
             foreach (var column in Columns) column.visibleIndex = -1;
             for (var i = 0; i < order.Count; i++) order[i].visibleIndex = i;
         }
@@ -225,7 +225,7 @@ namespace DevExpress.XtraTreeList
             allNodes.Clear();
             Nodes.Clear();
             var properties = ListBindingHelper.GetListItemProperties(dataSource).Cast<PropertyDescriptor>().ToList();
-            table = new DataTable();
+            var table = new DataTable();
             foreach (var property in properties)
                 table.Columns.Add(property.Name, Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType);
             for (var i = 0; i < FormatRules.Count; i++)
