@@ -37,9 +37,8 @@ namespace BrataTia.Controls {
         private void frmWOBOMDetail_Load(object sender, EventArgs e) {
             tlMain.DataSource = ReqList;
             tlMain.RestoreLayoutFromRegistry(AppSettings.ByBOMWindowLayoutPath);
-            // Assumes the tree has at least one node; an empty ReqList makes this indexer throw
-            // during Load.
-            tlMain.Nodes[tlMain.TopVisibleNodeIndex].Expanded = true;
+            // An empty ReqList gives a tree with no node to expand.
+            if (tlMain.Nodes.Count > 0) tlMain.Nodes[tlMain.TopVisibleNodeIndex].Expanded = true;
             bsiFullBOMExplode.Caption = string.Format(bsiFullBOMExplode.Tag.ToString(), AppSettings.FullBOMExplode ? "On" : "Off");
             if (AppSettings.ShowQuickFilter) tlMain.OptionsView.ShowAutoFilterRow = true;
             else tlMain.OptionsView.ShowAutoFilterRow = false;
@@ -110,7 +109,7 @@ namespace BrataTia.Controls {
             // says which top-level base each row belongs to.
             tlMain.Columns[colBaseID.FieldName].Visible = true;
             tlMain.Columns[colBaseID.FieldName].VisibleIndex = 0;
-            tlMain.Nodes[tlMain.TopVisibleNodeIndex].Expanded = true;
+            if (tlMain.Nodes.Count > 0) tlMain.Nodes[tlMain.TopVisibleNodeIndex].Expanded = true;
             // Runs the same dialog flow as the toolbar button, so the user still picks the file
             // and can cancel.
             bbiExport.PerformClick();

@@ -48,6 +48,14 @@ namespace BrataTia.Tests
         }
 
         [Fact]
+        public void Load_OfAnEmptyRequirementListOpensAnEmptyTree()
+        {
+            form = Ui.Shown(new frmWOBOMDetail(new System.Collections.Generic.List<Requirement>()));
+            Assert.Empty(Ui.Field<TreeList>(form, "tlMain").Rows);
+            Assert.Equal("Fully Exploded BOM: Off", Ui.Field<BarItem>(form, "bsiFullBOMExplode").Caption);
+        }
+
+        [Fact]
         public void ExpandAllAndCollapseAll_ShowEveryNodeOrTheTopOnly()
         {
             var tree = Open();

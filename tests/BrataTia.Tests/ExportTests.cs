@@ -59,5 +59,13 @@ namespace BrataTia.Tests
             Assert.Equal("TopBaseId", Sheet()[0].Keys.First());
             Assert.Equal(new[] { "Open Export File", "Error" }, captions);  // Mono 6.8 opens no document through the shell
         }
+
+        [Fact]
+        public void ExportData_OfAnEmptyRequirementListStillAsksForTheFile()
+        {
+            using (var empty = new frmWOBOMDetail(new List<Requirement>()))
+                Assert.Equal(new[] { "Open Export File" }, Ui.Answering(empty.ExportData, file, "No"));
+            Assert.Empty(Sheet());
+        }
     }
 }
