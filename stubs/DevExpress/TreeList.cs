@@ -348,19 +348,24 @@ namespace DevExpress.XtraTreeList
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
-            var hit = HitTest(e.X, e.Y);
-            dragged = hit.Type == DataGridViewHitTestType.ColumnHeader ? (TreeListColumn)base.Columns[hit.ColumnIndex].Tag : null;
+            dragged = HeaderAt(e);
             draggedWidth = dragged?.Width ?? 0;
         }
 
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);
-            var hit = HitTest(e.X, e.Y);
-            var target = hit.Type == DataGridViewHitTestType.ColumnHeader ? (TreeListColumn)base.Columns[hit.ColumnIndex].Tag : null;
+            var target = HeaderAt(e);
             if (dragged != null && target != null && target != dragged && dragged.Width == draggedWidth)
                 MoveColumn(dragged, target.VisibleIndex);
             dragged = null;
+        }
+
+        /// <summary>The column whose header is under the mouse, or null.</summary>
+        private TreeListColumn HeaderAt(MouseEventArgs e)
+        {
+            var hit = HitTest(e.X, e.Y);
+            return hit.Type == DataGridViewHitTestType.ColumnHeader ? (TreeListColumn)base.Columns[hit.ColumnIndex].Tag : null;
         }
 
         protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)

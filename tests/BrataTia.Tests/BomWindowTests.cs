@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -50,7 +51,7 @@ namespace BrataTia.Tests
         [Fact]
         public void Load_OfAnEmptyRequirementListOpensAnEmptyTree()
         {
-            form = Ui.Shown(new frmWOBOMDetail(new System.Collections.Generic.List<Requirement>()));
+            form = Ui.Shown(new frmWOBOMDetail(new List<Requirement>()));
             Assert.Empty(Ui.Field<TreeList>(form, "tlMain").Rows);
             Assert.Equal("Fully Exploded BOM: Off", Ui.Field<BarItem>(form, "bsiFullBOMExplode").Caption);
         }
